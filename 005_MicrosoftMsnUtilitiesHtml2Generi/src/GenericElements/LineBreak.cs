@@ -1,0 +1,7 @@
+namespace Microsoft.Msn.Utilities.Html2GenericParser.GenericElements
+{
+  /// <summary>
+  /// Inline element that forces a new line.
+  /// </summary>
+  public class LineBreak : Inline { }
+}

@@ -1,0 +1,7 @@
+namespace Microsoft.Msn.Utilities.Html2GenericParser.GenericElements
+{
+  /// <summary>
+  /// List entry set on its own line.
+  /// </summary>
+  public class ListItem : LineBreakElement { }
+}
