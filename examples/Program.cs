@@ -7,6 +7,7 @@ public static class Program
     private static readonly Dictionary<string, Func<string[], int>> Examples = new Dictionary<string, Func<string[], int>>
     {
         { "html", HtmlExample.Run },
+        { "feedback", FeedbackExample.Run },
     };
 
     public static int Main(string[] args)
