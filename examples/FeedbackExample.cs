@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.OS;
 using Android.Runtime;
 using Com.Microsoft.Office.Feedback.Shared.Logging.EventIds;
@@ -12,28 +11,26 @@ using Microsoft.Office.Feedback.Shared.Logging;
 // each step, what reached the SDK.
 public static class FeedbackExample
 {
-    private static int seen;
-
     public static int Run(string[] args)
     {
         var activityClass = JNIEnv.FindClass(typeof(FeedbackMainActivity));
         var activity = JNIEnv.NewObject(activityClass, JNIEnv.GetMethodID(activityClass, "<init>", "()V"));
         Call(activity, "onCreate", "(Landroid/os/Bundle;)V", new JValue(IntPtr.Zero));
-        Print("Android starts FeedbackMainActivity", activity);
+        Program.PrintReached("Android starts FeedbackMainActivity", activity);
 
         SetLogger(IntPtr.Zero);
         Call(activity, "OnFeedbackTypePicked", "(Lcom/microsoft/office/feedback/inapp/FeedbackType;)V", new JValue(FeedbackType.Bug));
-        Print("Bug picked while the SDK holds no logger", activity);
+        Program.PrintReached("Bug picked while the SDK holds no logger", activity);
 
         SetLogger(new ConsoleLogger().Handle);
         Call(activity, "OnFeedbackTypePicked", "(Lcom/microsoft/office/feedback/inapp/FeedbackType;)V", new JValue(FeedbackType.Idea));
-        Print("Idea picked while the SDK holds the app's logger", activity);
+        Program.PrintReached("Idea picked while the SDK holds the app's logger", activity);
 
         Call(activity, "OnSubmit", "()V");
-        Print("Submit pressed (" + Looper.MainLooper.Pending + " action queued on the main looper)", activity);
+        Program.PrintReached("Submit pressed (" + Looper.MainLooper.Pending + " action queued on the main looper)", activity);
 
         Console.WriteLine("main looper ran " + Looper.MainLooper.Advance(30) + " action after 30 ms");
-        Print("Main looper ran what was due", activity);
+        Program.PrintReached("Main looper ran what was due", activity);
         return 0;
     }
 
@@ -46,22 +43,6 @@ public static class FeedbackExample
     {
         var feedback = JNIEnv.FindClass("com/microsoft/office/feedback/inapp/InAppFeedback");
         JNIEnv.SetStaticField(feedback, JNIEnv.GetStaticFieldID(feedback, "logger", "Lcom/microsoft/office/feedback/shared/logging/ILogger;"), logger);
-    }
-
-    private static void Print(string step, IntPtr activity)
-    {
-        Console.WriteLine(step + ":");
-        var calls = JavaHost.CallsOn(activity).Skip(seen).ToList();
-        seen += calls.Count;
-        foreach (var call in calls)
-        {
-            Console.WriteLine("  reached " + call.JavaClass + "." + call.Method + "(" + string.Join(", ", call.Arguments.Select(a => a ?? "null")) + ")");
-        }
-
-        if (calls.Count == 0)
-        {
-            Console.WriteLine("  nothing reached the SDK");
-        }
     }
 
     private sealed class ConsoleLogger : Java.Lang.Object, ILogger

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
 
 // Starts each part's example: dotnet run --project examples -- <part> [arguments]
 public static class Program
@@ -8,6 +10,7 @@ public static class Program
     {
         { "html", HtmlExample.Run },
         { "feedback", FeedbackExample.Run },
+        { "cll", CllExample.Run },
     };
 
     public static int Main(string[] args)
@@ -20,4 +23,32 @@ public static class Program
 
         return example(args[1..]);
     }
+
+    private static readonly Dictionary<IntPtr, int> Seen = new Dictionary<IntPtr, int>();
+
+    /// <summary>Prints a step and the calls that reached the Java side of the object since the last step.</summary>
+    public static void PrintReached(string step, IntPtr handle)
+    {
+        Console.WriteLine(step + ":");
+        Seen.TryGetValue(handle, out var seen);
+        var calls = JavaHost.CallsOn(handle).Skip(seen).ToList();
+        Seen[handle] = seen + calls.Count;
+        foreach (var call in calls)
+        {
+            Console.WriteLine("  reached " + call.JavaClass + "." + call.Method + "(" + string.Join(", ", call.Arguments.Select(Show)) + ")");
+        }
+
+        if (calls.Count == 0)
+        {
+            Console.WriteLine("  nothing reached the SDK");
+        }
+    }
+
+    private static string Show(object? value) => value switch
+    {
+        null => "null",
+        string text => "\"" + text + "\"",
+        System.Collections.IEnumerable items => "[" + string.Join(", ", items.Cast<object?>().Select(Show)) + "]",
+        _ => value.ToString() ?? value.GetType().Name,
+    };
 }

@@ -65,6 +65,32 @@ namespace Android.Runtime
             return array;
         }
 
+        /// <summary>A new Java array with the elements of a managed array.</summary>
+        public static IntPtr NewArray<T>(T[]? array)
+        {
+            if (array == null)
+            {
+                return IntPtr.Zero;
+            }
+
+            var type = typeof(T) == typeof(byte) ? "B" : typeof(T) == typeof(string) ? "Ljava/lang/String;" : "L" + JavaVM.JavaName(typeof(T)) + ";";
+            return JavaVM.NewArray(type, array.Select(e => JavaVM.ToJava(e)).ToArray()).Handle;
+        }
+
+        public static void CopyArray<T>(IntPtr src, T[] dest)
+        {
+            GetArray(src, JniHandleOwnership.DoNotTransfer, typeof(T))!.CopyTo(dest, 0);
+        }
+
+        public static void CopyArray<T>(T[] src, IntPtr dest)
+        {
+            var elements = JavaVM.Get(dest)!.Elements!;
+            for (var i = 0; i < src.Length; i++)
+            {
+                elements[i] = JavaVM.ToJava(src[i]);
+            }
+        }
+
         // Classes
 
         public static IntPtr FindClass(string classname) => JavaVM.ClassOf(classname.Replace('.', '/')).Handle;

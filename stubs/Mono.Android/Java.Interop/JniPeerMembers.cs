@@ -12,9 +12,17 @@ namespace Java.Interop
         JniPeerMembers JniPeerMembers { get; }
     }
 
+    public enum JniObjectReferenceType
+    {
+        Invalid,
+        Local,
+        Global,
+        WeakGlobal,
+    }
+
     public struct JniObjectReference
     {
-        public JniObjectReference(IntPtr handle)
+        public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
         {
             this.Handle = handle;
         }

@@ -1,8 +1,9 @@
-// Stand-in for the Android host (see shared/HOST.md): the java.util classes that the bindings only
-// pass around, as bound classes. Not the product.
+// Stand-in for the Android host (see shared/HOST.md): the java.util, java.io, java.net and java.lang
+// types that the bindings only pass around or derive from, as bound types. Not the product.
 namespace Java.Util
 {
     using System;
+    using System.Linq;
     using Android.Runtime;
 
     [Register("java/util/Date", DoNotGenerateAcw = true)]
@@ -21,5 +22,147 @@ namespace Java.Util
             : base(javaReference, transfer)
         {
         }
+    }
+
+    /// <summary>A set of enum constants, held as a Java collection of the constants.</summary>
+    [Register("java/util/EnumSet", DoNotGenerateAcw = true)]
+    public class EnumSet : Java.Lang.Object
+    {
+        protected EnumSet(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        public static EnumSet Of(params Java.Lang.Enum[] elements)
+        {
+            var set = JavaVM.NewObject(JavaVM.ClassOf("java/util/EnumSet"));
+            set.List!.AddRange(elements.Distinct().Select(e => JavaVM.ToJava(e)));
+            return (EnumSet)JavaVM.Peer(set.Handle, typeof(EnumSet))!;
+        }
+    }
+
+    [Register("java/util/ArrayList", DoNotGenerateAcw = true)]
+    public class ArrayList : Java.Lang.Object
+    {
+        protected ArrayList(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/util/TreeMap", DoNotGenerateAcw = true)]
+    public class TreeMap : Java.Lang.Object
+    {
+        protected TreeMap(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/util/LinkedHashMap", DoNotGenerateAcw = true)]
+    public class LinkedHashMap : Java.Lang.Object
+    {
+        protected LinkedHashMap(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.Util.Concurrent
+{
+    using Android.Runtime;
+
+    [Register("java/util/concurrent/ScheduledExecutorService", "", "")]
+    public interface IScheduledExecutorService : IJavaObject
+    {
+    }
+
+    [Register("java/util/concurrent/ScheduledFuture", "", "")]
+    public interface IScheduledFuture : IJavaObject
+    {
+    }
+}
+
+namespace Java.Util.Concurrent.Atomic
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("java/util/concurrent/atomic/AtomicLong", DoNotGenerateAcw = true)]
+    public class AtomicLong : Java.Lang.Object
+    {
+        protected AtomicLong(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.IO
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("java/io/Writer", DoNotGenerateAcw = true)]
+    public class Writer : Java.Lang.Object
+    {
+        protected Writer(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/io/BufferedReader", DoNotGenerateAcw = true)]
+    public class BufferedReader : Java.Lang.Object
+    {
+        protected BufferedReader(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/io/File", DoNotGenerateAcw = true)]
+    public class File : Java.Lang.Object
+    {
+        protected File(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.Net
+{
+    using System;
+    using Android.Runtime;
+
+    [Register("java/net/URL", DoNotGenerateAcw = true)]
+    public sealed class URL : Java.Lang.Object
+    {
+        internal URL(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
+    public class HttpURLConnection : Java.Lang.Object
+    {
+        protected HttpURLConnection(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}
+
+namespace Java.Lang
+{
+    using Android.Runtime;
+
+    [Register("java/lang/Runnable", "", "")]
+    public interface IRunnable : IJavaObject
+    {
+        void Run();
     }
 }

@@ -51,7 +51,7 @@ namespace Android.Runtime
         private static readonly List<(string Name, string Signature)> Members = new List<(string, string)>();
         private static long nextHandle = 0x1000;
 
-        private static readonly string[] ListClasses = { "java/util/List", "java/util/ArrayList", "java/util/Collection" };
+        private static readonly string[] ListClasses = { "java/util/List", "java/util/ArrayList", "java/util/Collection", "java/util/EnumSet" };
         private static readonly string[] MapClasses = { "java/util/Map", "java/util/HashMap", "java/util/TreeMap", "java/util/LinkedHashMap" };
 
         public static JavaEntry? Get(IntPtr handle)

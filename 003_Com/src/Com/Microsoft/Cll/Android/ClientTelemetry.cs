@@ -1,10 +1,6 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.Content;
-using Android.Graphics;
-using Android.Util;
 using Java.Interop;
 
 namespace Com.Microsoft.Cll.Android {
