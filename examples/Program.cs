@@ -11,6 +11,7 @@ public static class Program
         { "html", HtmlExample.Run },
         { "feedback", FeedbackExample.Run },
         { "cll", CllExample.Run },
+        { "floodgate", FloodgateExample.Run },
     };
 
     public static int Main(string[] args)

@@ -69,7 +69,7 @@ namespace Microsoft.Office.Feedback.FloodgateSDK
 			}
 		}
 
-		static unsafe IUISurvey Survey {
+		public static unsafe IUISurvey Survey {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.microsoft.office.feedback.floodgate']/class[@name='Floodgate']/method[@name='getSurvey' and count(parameter)=0]"
 			[Register ("getSurvey", "()Lcom/microsoft/office/feedback/floodgate/IUISurvey;", "GetGetSurveyHandler")]
 			get {

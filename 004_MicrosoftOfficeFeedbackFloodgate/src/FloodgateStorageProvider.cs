@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Microsoft.Office.Feedback.FloodgateSDK {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.microsoft.office.feedback.floodgate']/class[@name='FloodgateStorageProvider']"

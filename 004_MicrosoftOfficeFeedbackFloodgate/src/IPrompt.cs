@@ -1,8 +1,13 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Microsoft.Office.Feedback.FloodgateSDK {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.microsoft.office.feedback.floodgate']/interface[@name='IPrompt']"
+	/// <summary>
+	/// The third Register argument names the invoker class used to wrap Java objects that implement
+	/// IPrompt.
+	/// </summary>
 	[Register ("com/microsoft/office/feedback/floodgate/IPrompt", "", "Microsoft.Office.Feedback.FloodgateSDK.IPromptInvoker")]
 	public partial interface IPrompt : IJavaObject {
 

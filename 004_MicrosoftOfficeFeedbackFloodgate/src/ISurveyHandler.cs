@@ -1,8 +1,13 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Microsoft.Office.Feedback.FloodgateSDK {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.microsoft.office.feedback.floodgate']/interface[@name='ISurveyHandler']"
+	/// <summary>
+	/// Apps implement this to show survey prompts; Java calls ShowPrompt through the registered
+	/// handler.
+	/// </summary>
 	[Register ("com/microsoft/office/feedback/floodgate/ISurveyHandler", "", "Microsoft.Office.Feedback.FloodgateSDK.ISurveyHandlerInvoker")]
 	public partial interface ISurveyHandler : IJavaObject {
 

@@ -107,6 +107,7 @@ namespace Java.Interop
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
+    using Android.Runtime;
 
     /// <summary>
     /// Maps Java class names to managed types through the packages that each binding assembly
@@ -116,6 +117,7 @@ namespace Java.Interop
     {
         private static readonly Dictionary<string, List<Converter<string, Type>>> Packages = new Dictionary<string, List<Converter<string, Type>>>();
         private static readonly HashSet<Assembly> Registered = new HashSet<Assembly>();
+        private static readonly Dictionary<string, Type> BoundTypes = new Dictionary<string, Type>();
 
         public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
         {
@@ -168,9 +170,30 @@ namespace Java.Interop
                 {
                     return;
                 }
+
+                foreach (var type in assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition && !t.Name.EndsWith("Invoker", StringComparison.Ordinal)))
+                {
+                    var register = type.GetCustomAttribute<RegisterAttribute>(false);
+                    if (register != null)
+                    {
+                        BoundTypes.TryAdd(register.Name, type);
+                    }
+                }
             }
 
             assembly.GetType("Java.Interop.__TypeRegistrations")?.GetMethod("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(null, null);
+        }
+
+        /// <summary>
+        /// The binding type (class or interface) of a Java type, from the [Register] names of the
+        /// assemblies met so far: the stand-in's knowledge of a Java class's supertypes.
+        /// </summary>
+        internal static Type? BoundType(string javaType)
+        {
+            lock (Registered)
+            {
+                return BoundTypes.TryGetValue(javaType, out var type) ? type : null;
+            }
         }
     }
 }

@@ -98,6 +98,9 @@ namespace Android.Runtime
 
         public static JavaEntry ClassOf(Type type) => ClassOf(JavaName(type), type);
 
+        /// <summary>The managed type that stands for a Java class, if the stand-in knows one.</summary>
+        public static Type? ManagedTypeOf(JavaEntry javaClass) => javaClass.ManagedType ??= TypeManager.BoundType(javaClass.Name);
+
         /// <summary>
         /// The Java name of a managed type: its own [Register] name, else the name of the Java
         /// callable wrapper made for it.
@@ -126,7 +129,7 @@ namespace Android.Runtime
         /// </summary>
         public static string JavaImplementationClass(JavaEntry javaClass)
         {
-            var type = javaClass.ManagedType;
+            var type = ManagedTypeOf(javaClass);
             while (type != null && IsManagedCode(type))
             {
                 type = type.BaseType;
@@ -139,17 +142,18 @@ namespace Android.Runtime
         {
             yield return javaClass.Name;
             yield return "java/lang/Object";
-            if (javaClass.ManagedType == null)
+            var managedType = ManagedTypeOf(javaClass);
+            if (managedType == null)
             {
                 yield break;
             }
 
-            for (var type = javaClass.ManagedType; type != null && type != typeof(object); type = type.BaseType)
+            for (var type = managedType; type != null && type != typeof(object); type = type.BaseType)
             {
                 yield return JavaName(type);
             }
 
-            foreach (var type in javaClass.ManagedType.GetInterfaces().Where(i => i.GetCustomAttribute<RegisterAttribute>(false) != null))
+            foreach (var type in managedType.GetInterfaces().Where(i => i.GetCustomAttribute<RegisterAttribute>(false) != null))
             {
                 yield return JavaName(type);
             }
@@ -157,8 +161,7 @@ namespace Android.Runtime
 
         public static bool IsInstanceOf(JavaEntry entry, JavaEntry javaClass)
         {
-            return JavaNamesOf(entry.Class!).Contains(javaClass.Name)
-                || javaClass.ManagedType != null && entry.Class!.ManagedType != null && javaClass.ManagedType.IsAssignableFrom(entry.Class.ManagedType);
+            return JavaNamesOf(entry.Class!).Contains(javaClass.Name);
         }
 
         // Objects, strings, arrays
@@ -384,7 +387,7 @@ namespace Android.Runtime
             if (type.IsInterface)
             {
                 var register = type.GetCustomAttribute<RegisterAttribute>(false)!;
-                type = type.Assembly.GetType(register.Connector!, true)!;
+                type = type.Assembly.GetType(register.Connector!.Replace('/', '+'), true)!;
             }
             else if (type.IsAbstract)
             {
@@ -490,7 +493,7 @@ namespace Android.Runtime
         /// <summary>The constant names of a bound Java enum class, in the binding's declaration order.</summary>
         private static List<string> EnumConstants(JavaEntry javaClass)
         {
-            var type = javaClass.ManagedType;
+            var type = ManagedTypeOf(javaClass);
             if (type == null || !type.IsSubclassOf(typeof(Java.Lang.Enum)))
             {
                 return new List<string>();
@@ -595,9 +598,16 @@ namespace Android.Runtime
         private static MethodInfo Handler(string connector, Type declaringType)
         {
             var parts = connector.Split(new[] { ':' }, 2);
-            var type = parts.Length > 1 ? Type.GetType(parts[1], true)! : declaringType;
-            return type.GetMethod(parts[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-                ?? throw new MissingMethodException(type.FullName, parts[0]);
+            for (var type = parts.Length > 1 ? Type.GetType(parts[1].Replace('/', '+'), true) : declaringType; type != null; type = type.BaseType)
+            {
+                var handler = type.GetMethod(parts[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (handler != null)
+                {
+                    return handler;
+                }
+            }
+
+            throw new MissingMethodException(declaringType.FullName, parts[0]);
         }
 
         private static object? CallManaged(MethodInfo handler, JavaEntry receiver, string signature, object?[] arguments)
@@ -653,7 +663,7 @@ namespace Android.Runtime
                     return receiver.ConstructorArguments[matching[0]];
                 }
             }
-            else if (returnType == "L" + receiver.Name + ";" || receiver.Class != null && returnType == "L" + receiver.Class.Name + ";")
+            else if (receiver.Kind == JavaKind.Object && returnType == "L" + receiver.Class!.Name + ";")
             {
                 return receiver;
             }
