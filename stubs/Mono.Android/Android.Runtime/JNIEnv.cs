@@ -107,8 +107,6 @@ namespace Android.Runtime
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JavaVM.MemberId(name, signature);
 
-        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => JavaVM.MemberId(name, signature);
-
         public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => JavaVM.MemberId(name, signature);
 
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => JavaVM.MemberId(name, signature);

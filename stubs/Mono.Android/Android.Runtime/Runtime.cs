@@ -107,6 +107,7 @@ namespace Java.Interop
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
+    using System.Threading;
     using Android.Runtime;
 
     /// <summary>
@@ -118,6 +119,7 @@ namespace Java.Interop
         private static readonly Dictionary<string, List<Converter<string, Type>>> Packages = new Dictionary<string, List<Converter<string, Type>>>();
         private static readonly HashSet<Assembly> Registered = new HashSet<Assembly>();
         private static readonly Dictionary<string, Type> BoundTypes = new Dictionary<string, Type>();
+        private static int scannedAssemblies;
 
         public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
         {
@@ -147,6 +149,7 @@ namespace Java.Interop
 
         internal static Type? GetJavaToManagedType(string javaType)
         {
+            RegisterAppAssemblies();
             var slash = javaType.LastIndexOf('/');
             List<Converter<string, Type>>? lookups;
             lock (Packages)
@@ -160,6 +163,42 @@ namespace Java.Interop
             }
 
             return lookups.Select(lookup => lookup(javaType)).FirstOrDefault(t => t != null);
+        }
+
+        /// <summary>
+        /// The app's binding assemblies (those that the loaded assemblies reference and that use
+        /// this one) are registered before a Java type is looked up, as the app's own types may be
+        /// asked for before any of them was touched.
+        /// </summary>
+        private static void RegisterAppAssemblies()
+        {
+            var self = typeof(TypeManager).Assembly.GetName().Name;
+            var assemblies = AppDomain.CurrentDomain.GetAssemblies();
+            if (Interlocked.Exchange(ref scannedAssemblies, assemblies.Length) == assemblies.Length)
+            {
+                return;
+            }
+
+            foreach (var loaded in assemblies.Where(a => !a.IsDynamic))
+            {
+                foreach (var name in loaded.GetReferencedAssemblies())
+                {
+                    Assembly referenced;
+                    try
+                    {
+                        referenced = Assembly.Load(name);
+                    }
+                    catch (System.IO.IOException)
+                    {
+                        continue;
+                    }
+
+                    if (referenced.GetReferencedAssemblies().Any(r => r.Name == self))
+                    {
+                        EnsureRegistered(referenced);
+                    }
+                }
+            }
         }
 
         internal static void EnsureRegistered(Assembly assembly)

@@ -29,7 +29,6 @@ namespace Java.Interop
 
         public IntPtr Handle { get; }
 
-        public bool IsValid => this.Handle != IntPtr.Zero;
     }
 
     /// <summary>One JNI argument: a primitive's bits or an object's handle.</summary>
@@ -39,17 +38,9 @@ namespace Java.Interop
 
         public JniArgumentValue(bool value) { this.Raw = value ? 1 : 0; }
 
-        public JniArgumentValue(sbyte value) { this.Raw = value; }
-
-        public JniArgumentValue(char value) { this.Raw = value; }
-
-        public JniArgumentValue(short value) { this.Raw = value; }
-
         public JniArgumentValue(int value) { this.Raw = value; }
 
         public JniArgumentValue(long value) { this.Raw = value; }
-
-        public JniArgumentValue(float value) { this.Raw = BitConverter.SingleToInt32Bits(value); }
 
         public JniArgumentValue(double value) { this.Raw = BitConverter.DoubleToInt64Bits(value); }
 
@@ -206,6 +197,7 @@ namespace Java.Interop
             public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, JavaVM.Get(value.Handle));
 
             public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
+
 
             public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
 
