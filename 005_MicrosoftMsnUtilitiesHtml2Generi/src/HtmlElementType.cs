@@ -53,10 +53,7 @@ namespace Microsoft.Msn.Utilities.Html2GenericParser
         Dt,
         Em,
         Embed,
-        /// <summary>
-        /// Name kept as spelled; changing it would change the member that name lookups resolve to.
-        /// </summary>
-        Dieldset,
+        Fieldset,
         Figcaption,
         Figure,
         Font,

@@ -89,6 +89,7 @@ public class Html2GenericTests
         Assert.Equal("there", anchor.Content);
         Assert.Equal(string.Empty, Assert.IsType<ImageHtmlContentTree>(paragraph.Children[3]).Content);
         Assert.False(tree.IsEmptyHtmlElement());
+        Assert.Equal(HtmlElementType.Fieldset, Assert.Single(HtmlModeler.ParseHtml("<fieldset>f</fieldset>").Children).Type);
     }
 
     [Fact]

@@ -113,7 +113,8 @@ namespace Android.Runtime
                 return register.Name;
             }
 
-            return (type.Namespace ?? string.Empty).ToLowerInvariant().Replace('.', '/') + "/" + type.Name;
+            var name = type.FullName!.Substring(type.Namespace == null ? 0 : type.Namespace.Length + 1).Replace('+', '_');
+            return (type.Namespace ?? string.Empty).ToLowerInvariant().Replace('.', '/') + "/" + name;
         }
 
         /// <summary>A type written in managed code (not a binding of a Java type).</summary>
@@ -241,19 +242,6 @@ namespace Android.Runtime
                 case 'F': return BitConverter.Int32BitsToSingle((int)raw);
                 case 'D': return BitConverter.Int64BitsToDouble(raw);
                 default: return Get(new IntPtr(raw));
-            }
-        }
-
-        public static long ToRaw(object? value)
-        {
-            switch (value)
-            {
-                case null: return 0;
-                case JavaEntry entry: return (long)entry.Handle;
-                case bool b: return b ? 1 : 0;
-                case float f: return BitConverter.SingleToInt32Bits(f);
-                case double d: return BitConverter.DoubleToInt64Bits(d);
-                default: return Convert.ToInt64(value);
             }
         }
 
