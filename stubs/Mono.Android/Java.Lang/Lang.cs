@@ -88,4 +88,10 @@ namespace Java.Lang
         {
         }
     }
+
+    [Register("java/lang/Runnable", "", "")]
+    public interface IRunnable : IJavaObject
+    {
+        void Run();
+    }
 }

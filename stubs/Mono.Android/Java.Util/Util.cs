@@ -1,5 +1,5 @@
-// Stand-in for the Android host (see shared/HOST.md): the java.util, java.io, java.net and java.lang
-// types that the bindings only pass around or derive from, as bound types. Not the product.
+// Stand-in for the Android host (see shared/HOST.md): the java.util types that the bindings only pass
+// around or derive from, as bound types. Not the product.
 namespace Java.Util
 {
     using System;
@@ -96,73 +96,5 @@ namespace Java.Util.Concurrent.Atomic
             : base(javaReference, transfer)
         {
         }
-    }
-}
-
-namespace Java.IO
-{
-    using System;
-    using Android.Runtime;
-
-    [Register("java/io/Writer", DoNotGenerateAcw = true)]
-    public class Writer : Java.Lang.Object
-    {
-        protected Writer(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    [Register("java/io/BufferedReader", DoNotGenerateAcw = true)]
-    public class BufferedReader : Java.Lang.Object
-    {
-        protected BufferedReader(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    [Register("java/io/File", DoNotGenerateAcw = true)]
-    public class File : Java.Lang.Object
-    {
-        protected File(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-}
-
-namespace Java.Net
-{
-    using System;
-    using Android.Runtime;
-
-    [Register("java/net/URL", DoNotGenerateAcw = true)]
-    public sealed class URL : Java.Lang.Object
-    {
-        internal URL(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-
-    [Register("java/net/HttpURLConnection", DoNotGenerateAcw = true)]
-    public class HttpURLConnection : Java.Lang.Object
-    {
-        protected HttpURLConnection(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
-    }
-}
-
-namespace Java.Lang
-{
-    using Android.Runtime;
-
-    [Register("java/lang/Runnable", "", "")]
-    public interface IRunnable : IJavaObject
-    {
-        void Run();
     }
 }
