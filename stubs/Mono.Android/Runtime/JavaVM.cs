@@ -362,7 +362,6 @@ namespace Android.Runtime
                 target = typeof(Java.Lang.String);
             }
 
-            TypeManager.EnsureRegistered(target.Assembly);
             var type = target;
             var mapped = entry.Class!.ManagedType != null && IsManagedCode(entry.Class.ManagedType)
                 ? entry.Class.ManagedType
