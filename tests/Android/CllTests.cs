@@ -306,11 +306,16 @@ public class CllTests
     }
 
     [Fact]
-    public void PartAFailsToSetTheUserIdWhileItHasNoUserExtension()
+    public void PartAKeepsTheLocalIdOnItsUserExtensionAndFailsWithoutOne()
     {
         var partA = SdkObject<PartA>("com/microsoft/cll/android/PartA");
-
         Assert.Throws<NullReferenceException>(() => partA.SetUserLocalId("local-1"));
+
+        var user = Host.New("com/microsoft/telemetry/extensions/user");
+        JNIEnv.SetField(partA.Handle, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(partA.Handle), "userExt", "Lcom/microsoft/telemetry/extensions/user;"), user);
+        partA.SetUserLocalId("local-1");
+        Assert.Equal("local-1", partA.GetUserLocalId());
+        Assert.Equal("local-1", Assert.Single(Host.Calls(user, "setLocalId").Single().Arguments));
     }
 
     private sealed class AppLogger : Java.Lang.Object, CllLogger
