@@ -14,20 +14,12 @@ using Sensitivity = Com.Microsoft.Cll.Android.EventEnums.Sensitivity;
 
 public class CllTests
 {
-    private static T SdkObject<T>(string javaClass)
-        where T : class, IJavaObject
-    {
-        return Java.Lang.Object.GetObject<T>(Host.New(javaClass), JniHandleOwnership.DoNotTransfer)!;
-    }
-
-    private static IReadOnlyList<object?> Last(IJavaObject target, string method) => Host.Calls(target, method).Last().Arguments;
-
     [Fact]
     public void AndroidCllCallsReachTheSdkWithTheirValues()
     {
-        var context = SdkObject<Context>("android/content/Context");
+        var context = Host.SdkObject<Context>("android/content/Context");
         var cll = new AndroidCll("instrumentation-key", context);
-        Assert.Equal(new object[] { "instrumentation-key", context }, Last(cll, "<init>"));
+        Assert.Equal(new object[] { "instrumentation-key", context }, Host.Last(cll, "<init>"));
 
         cll.AppUserId = "user-7";
         Assert.Equal("user-7", cll.AppUserId);
@@ -44,19 +36,19 @@ public class CllTests
 
         var tags = new List<string> { "tag-a" };
         cll.Log("Event.Name", "{\"a\":1}", Latency.LatencyRealtime, Persistence.PersistenceCritical, EnumSet.Of(Sensitivity.SensitivityMark, Sensitivity.SensitivityHash), 25.0, tags);
-        Assert.Equal(new object[] { "Event.Name", "{\"a\":1}", Latency.LatencyRealtime, Persistence.PersistenceCritical, new List<object?> { Sensitivity.SensitivityMark, Sensitivity.SensitivityHash }, 25.0, new List<object?> { "tag-a" } }, Last(cll, "log"));
+        Assert.Equal(new object[] { "Event.Name", "{\"a\":1}", Latency.LatencyRealtime, Persistence.PersistenceCritical, new List<object?> { Sensitivity.SensitivityMark, Sensitivity.SensitivityHash }, 25.0, new List<object?> { "tag-a" } }, Host.Last(cll, "log"));
 
         var item = new Microsoft.Telemetry.Base();
         cll.Log(item);
         Assert.Equal("(LMicrosoft/Telemetry/Base;)V", Host.Calls(cll, "log").Last().Signature);
-        Assert.Same(item, Assert.Single(Last(cll, "log")));
+        Assert.Same(item, Assert.Single(Host.Last(cll, "log")));
         cll.Log(item, tags);
-        Assert.Equal(new object[] { item, new List<object?> { "tag-a" } }, Last(cll, "log"));
+        Assert.Equal(new object[] { item, new List<object?> { "tag-a" } }, Host.Last(cll, "log"));
         cll.Log(item, Latency.LatencyNormal, Persistence.PersistenceNormal, EnumSet.Of(Sensitivity.SensitivityNone), 100.0, null);
-        Assert.Equal(new object?[] { item, Latency.LatencyNormal, Persistence.PersistenceNormal, new List<object?> { Sensitivity.SensitivityNone }, 100.0, null }, Last(cll, "log"));
+        Assert.Equal(new object?[] { item, Latency.LatencyNormal, Persistence.PersistenceNormal, new List<object?> { Sensitivity.SensitivityNone }, 100.0, null }, Host.Last(cll, "log"));
         var internalItem = new Com.Microsoft.Telemetry.Base();
         cll.LogInternal(internalItem);
-        Assert.Same(internalItem, Assert.Single(Last(cll, "logInternal")));
+        Assert.Same(internalItem, Assert.Single(Host.Last(cll, "logInternal")));
 
         var events = new AppEvents();
         var callback = new AppTickets();
@@ -66,12 +58,12 @@ public class CllTests
         cll.SetExperimentId("exp-1");
         cll.SetXuidCallback(callback);
         cll.UseLegacyCS(true);
-        Assert.Same(events, Assert.Single(Last(cll, "SubscribeCllEvents")));
-        Assert.Same(Verbosity.Warn, Assert.Single(Last(cll, "setDebugVerbosity")));
-        Assert.Equal("https://collector.example/OneCollector", Assert.Single(Last(cll, "setEndpointUrl")));
-        Assert.Equal("exp-1", Assert.Single(Last(cll, "setExperimentId")));
-        Assert.Same(callback, Assert.Single(Last(cll, "setXuidCallback")));
-        Assert.Equal(true, Assert.Single(Last(cll, "useLegacyCS")));
+        Assert.Same(events, Assert.Single(Host.Last(cll, "SubscribeCllEvents")));
+        Assert.Same(Verbosity.Warn, Assert.Single(Host.Last(cll, "setDebugVerbosity")));
+        Assert.Equal("https://collector.example/OneCollector", Assert.Single(Host.Last(cll, "setEndpointUrl")));
+        Assert.Equal("exp-1", Assert.Single(Host.Last(cll, "setExperimentId")));
+        Assert.Same(callback, Assert.Single(Host.Last(cll, "setXuidCallback")));
+        Assert.Equal(true, Assert.Single(Host.Last(cll, "useLegacyCS")));
     }
 
     [Fact]
@@ -79,7 +71,7 @@ public class CllTests
     {
         var cll = new AndroidCll("key", null);
         Host.Call(cll, "OnCllSettingUpdate", "(Ljava/lang/String;Ljava/lang/String;)V", new JValue(JNIEnv.NewString("MAXEVENTSIZEINBYTES")), new JValue(JNIEnv.NewString("64000")));
-        Assert.Equal(new object[] { "MAXEVENTSIZEINBYTES", "64000" }, Last(cll, "OnCllSettingUpdate"));
+        Assert.Equal(new object[] { "MAXEVENTSIZEINBYTES", "64000" }, Host.Last(cll, "OnCllSettingUpdate"));
 
         var own = new AppCll();
         Host.Call(own, "OnHostSettingUpdate", "(Ljava/lang/String;Ljava/lang/String;)V", new JValue(JNIEnv.NewString("SAMPLERATE")), new JValue(IntPtr.Zero));
@@ -91,7 +83,7 @@ public class CllTests
     [Fact]
     public void TheSameApiReachesTheSdkThroughSingletonCllAndTheInvokers()
     {
-        var partA = SdkObject<PartA>("com/microsoft/cll/android/PartA");
+        var partA = Host.SdkObject<PartA>("com/microsoft/cll/android/PartA");
         var vector = new CorrelationVector();
         var singleton = SingletonCll.GetInstance("key", null!, "/data/cll", partA, vector);
         Assert.Equal(new object?[] { "key", null, "/data/cll", partA, vector }, Host.StaticCalls("com/microsoft/cll/android/SingletonCll", "getInstance").Last().Arguments);
@@ -103,23 +95,23 @@ public class CllTests
         singleton.Start();
         singleton.UseLegacyCS(false);
         Assert.Equal("user-1", singleton.AppUserId);
-        Assert.Equal(new object[] { item, Latency.LatencyUnspecified, Persistence.PersistenceUnspecified, new List<object?> { Sensitivity.SensitivityDrop }, 50.0, new List<object?> { "id" } }, Last(singleton, "log"));
+        Assert.Equal(new object[] { item, Latency.LatencyUnspecified, Persistence.PersistenceUnspecified, new List<object?> { Sensitivity.SensitivityDrop }, 50.0, new List<object?> { "id" } }, Host.Last(singleton, "log"));
         Assert.Single(Host.Calls(singleton, "start"));
-        Assert.Equal(false, Assert.Single(Last(singleton, "useLegacyCS")));
+        Assert.Equal(false, Assert.Single(Host.Last(singleton, "useLegacyCS")));
 
-        var bound = SdkObject<SingletonCll>("com/microsoft/cll/android/SingletonCll");
+        var bound = Host.SdkObject<SingletonCll>("com/microsoft/cll/android/SingletonCll");
         bound.SetExperimentId("exp-2");
         bound.PartA = partA;
-        Assert.Equal("exp-2", Assert.Single(Last(bound, "setExperimentId")));
+        Assert.Equal("exp-2", Assert.Single(Host.Last(bound, "setExperimentId")));
         Assert.Same(partA, bound.PartA);
 
-        var cll = SdkObject<ICll>("com/microsoft/cll/android/ICll");
+        var cll = Host.SdkObject<ICll>("com/microsoft/cll/android/ICll");
         var baseItem = new Microsoft.Telemetry.Base();
         cll.Log(baseItem, new List<string>());
         cll.SetEndpointUrl("https://collector.example");
         Assert.Equal("ICllInvoker", cll.GetType().Name);
-        Assert.Same(baseItem, Last(cll, "log")[0]);
-        Assert.Equal("https://collector.example", Assert.Single(Last(cll, "setEndpointUrl")));
+        Assert.Same(baseItem, Host.Last(cll, "log")[0]);
+        Assert.Equal("https://collector.example", Assert.Single(Host.Last(cll, "setEndpointUrl")));
     }
 
     [Fact]
@@ -128,38 +120,38 @@ public class CllTests
         var telemetry = new ClientTelemetry();
         var logger = new AppLogger();
         var handler = new Com.Microsoft.Cll.Android.EventHandler(telemetry, new List<ICllEvents> { new AppEvents() }, logger, "/data/events");
-        var arguments = Last(handler, "<init>");
+        var arguments = Host.Last(handler, "<init>");
         Assert.Same(telemetry, arguments[0]);
         Assert.IsType<AppEvents>(Assert.Single((List<object?>)arguments[1]!));
         Assert.Equal("/data/events", arguments[3]);
 
         Host.Call(handler, "run", "()V");
         Assert.Equal("com/microsoft/cll/android/EventHandler", Host.Calls(handler, "run").Single().JavaClass);
-        var scheduler = new SnapshotScheduler(telemetry, logger, SdkObject<ISingletonCll>("com/microsoft/cll/android/ISingletonCll"));
+        var scheduler = new SnapshotScheduler(telemetry, logger, Host.SdkObject<ISingletonCll>("com/microsoft/cll/android/ISingletonCll"));
         Host.Call(scheduler, "run", "()V");
         Assert.Single(Host.Calls(scheduler, "run"));
         var worker = new AppWorker();
         Host.Call(worker, "run", "()V");
         Assert.Equal(1, worker.Runs);
-        Assert.Equal(5000L, Assert.Single(Last(worker, "<init>")));
+        Assert.Equal(5000L, Assert.Single(Host.Last(worker, "<init>")));
 
         var url = Java.Lang.Object.GetObject<Java.Net.URL>(Host.New("java/net/URL", "(Ljava/lang/String;)V", new JValue(JNIEnv.NewString("https://collector.example"))), JniHandleOwnership.DoNotTransfer)!;
         var sender = new EventSender(url, telemetry, logger);
         var headers = new TicketHeaders();
         var result = sender.SendEvent(new byte[] { 1, 2, 255 }, true, headers)!;
-        Assert.Equal(new object[] { new byte[] { 1, 2, 255 }, true, headers }, Last(sender, "sendEvent"));
+        Assert.Equal(new object[] { new byte[] { 1, 2, 255 }, true, headers }, Host.Last(sender, "sendEvent"));
         result.ResponseCode = 503;
         result.RetryAfterSeconds = 30;
         Assert.Equal((503, 30), (result.ResponseCode, result.RetryAfterSeconds));
 
         var ticket = new TicketObject("ticket-1", true);
-        Assert.Equal(new object[] { "ticket-1", true }, Last(ticket, "<init>"));
+        Assert.Equal(new object[] { "ticket-1", true }, Host.Last(ticket, "<init>"));
 
-        var abstractHandler = SdkObject<AbstractHandler>("com/microsoft/cll/android/AbstractHandler");
+        var abstractHandler = Host.SdkObject<AbstractHandler>("com/microsoft/cll/android/AbstractHandler");
         abstractHandler.Add("serialized", new List<string> { "id" });
         abstractHandler.Close();
         Assert.Equal("AbstractHandlerInvoker", abstractHandler.GetType().Name);
-        Assert.Equal(new object[] { "serialized", new List<object?> { "id" } }, Last(abstractHandler, "add"));
+        Assert.Equal(new object[] { "serialized", new List<object?> { "id" } }, Host.Last(abstractHandler, "add"));
         Assert.Empty(abstractHandler.FilesForDraining!);
     }
 
@@ -171,15 +163,15 @@ public class CllTests
         var tuple = new Com.Microsoft.Cll.Android.Tuple(new Java.Lang.Object(), new Java.Lang.Object());
         storage.Add(tuple);
         storage.Flush();
-        Assert.Equal(new object?[] { ".dat", logger, "/data/cll", null }, Last(storage, "<init>"));
-        Assert.Same(tuple, Assert.Single(Last(storage, "add")));
+        Assert.Equal(new object?[] { ".dat", logger, "/data/cll", null }, Host.Last(storage, "<init>"));
+        Assert.Same(tuple, Assert.Single(Host.Last(storage, "add")));
         Assert.Empty(storage.Drain());
 
-        var sdkStorage = SdkObject<IStorage>("com/microsoft/cll/android/IStorage");
+        var sdkStorage = Host.SdkObject<IStorage>("com/microsoft/cll/android/IStorage");
         var domain = new Domain();
         sdkStorage.Add(domain);
         Assert.Equal("(Lcom/microsoft/telemetry/IJsonSerializable;)V", Host.Calls(sdkStorage, "add").Single().Signature);
-        Assert.Same(domain, Assert.Single(Last(sdkStorage, "add")));
+        Assert.Same(domain, Assert.Single(Host.Last(sdkStorage, "add")));
 
         var own = new AppStorage();
         Host.Call(own, "add", "(Lcom/microsoft/cll/android/Tuple;)V", new JValue(tuple));
@@ -195,7 +187,7 @@ public class CllTests
     [Fact]
     public void DataObjectsGiveBackWhatIsSetOnThem()
     {
-        var extension = SdkObject<Extension>("com/microsoft/telemetry/Extension");
+        var extension = Host.SdkObject<Extension>("com/microsoft/telemetry/Extension");
         var objects = new object[]
         {
             new Com.Microsoft.Telemetry.Base(), new Data(), new Domain(), new Envelope(), new Com.Microsoft.Telemetry.Cs2.Envelope(), new MS.Telemetry.CllHeartBeat(),
@@ -207,7 +199,7 @@ public class CllTests
             { typeof(string), () => "text" }, { typeof(int), () => 42 }, { typeof(long), () => 42L }, { typeof(double), () => 0.25 }, { typeof(bool), () => true },
             { typeof(Latency), () => Latency.LatencyRealtime }, { typeof(Persistence), () => Persistence.PersistenceCritical },
             { typeof(Java.Lang.Object), () => new Java.Lang.Object() }, { typeof(Com.Microsoft.Telemetry.Base), () => new Com.Microsoft.Telemetry.Base() },
-            { typeof(TreeMap), () => SdkObject<TreeMap>("java/util/TreeMap") }, { typeof(LinkedHashMap), () => SdkObject<LinkedHashMap>("java/util/LinkedHashMap") },
+            { typeof(TreeMap), () => Host.SdkObject<TreeMap>("java/util/TreeMap") }, { typeof(LinkedHashMap), () => Host.SdkObject<LinkedHashMap>("java/util/LinkedHashMap") },
             { typeof(IDictionary<string, string>), () => new Dictionary<string, string> { { "key", "value" } } },
             { typeof(IDictionary<string, Extension>), () => new Dictionary<string, Extension> { { "app", extension } } },
         };
@@ -241,18 +233,18 @@ public class CllTests
     public void ExtMapsAndTagMapsConvertBothWaysAndSerializeReachesTheWriter()
     {
         var envelope = new Envelope();
-        var app = SdkObject<Com.Microsoft.Telemetry.Extensions.App>("com/microsoft/telemetry/extensions/app");
+        var app = Host.SdkObject<Com.Microsoft.Telemetry.Extensions.App>("com/microsoft/telemetry/extensions/app");
         envelope.Ext = new Dictionary<string, Extension> { { "app", app } };
-        envelope.Ext.Add("user", SdkObject<Com.Microsoft.Telemetry.Extensions.User>("com/microsoft/telemetry/extensions/user"));
+        envelope.Ext.Add("user", Host.SdkObject<Com.Microsoft.Telemetry.Extensions.User>("com/microsoft/telemetry/extensions/user"));
         Assert.Equal(new[] { "app", "user" }, envelope.Ext.Keys);
         Assert.Same(app, envelope.Ext["app"]);
-        var sent = (Dictionary<object, object?>)Last(envelope, "setExt").Single()!;
+        var sent = (Dictionary<object, object?>)Host.Last(envelope, "setExt").Single()!;
         Assert.Same(app, sent["app"]);
 
-        var writer = SdkObject<Java.IO.Writer>("java/io/Writer");
+        var writer = Host.SdkObject<Java.IO.Writer>("java/io/Writer");
         envelope.Serialize(writer);
         new Data().Serialize(writer);
-        Assert.Same(writer, Assert.Single(Last(envelope, "serialize")));
+        Assert.Same(writer, Assert.Single(Host.Last(envelope, "serialize")));
 
         var own = new AppSerializable();
         Host.Call(own, "serialize", "(Ljava/io/Writer;)V", new JValue(writer));
@@ -272,7 +264,7 @@ public class CllTests
         var first = new Java.Lang.Object();
         tuple.A = first;
         Assert.Same(first, tuple.A);
-        Assert.Equal(2, Last(tuple, "<init>").Count);
+        Assert.Equal(2, Host.Last(tuple, "<init>").Count);
         Assert.IsType<SynchronizedArrayList>(Java.Lang.Object.GetObject<Java.Lang.Object>(new SynchronizedArrayList().Handle, JniHandleOwnership.DoNotTransfer));
     }
 
@@ -293,22 +285,22 @@ public class CllTests
         var tickets = new AppTickets();
         Assert.Equal("token-True", JNIEnv.GetString(Host.CallObject(tickets, "getAuthXToken", "(Z)Ljava/lang/String;", new JValue(true)), JniHandleOwnership.TransferLocalRef));
         var ticket = Java.Lang.Object.GetObject<TicketObject>(Host.CallObject(tickets, "getXTicketForXuid", "(Ljava/lang/String;)Lcom/microsoft/cll/android/TicketObject;", new JValue(JNIEnv.NewString("x1"))), JniHandleOwnership.TransferLocalRef)!;
-        Assert.Equal(new object[] { "ticket-x1", false }, Last(ticket, "<init>"));
+        Assert.Equal(new object[] { "ticket-x1", false }, Host.Last(ticket, "<init>"));
 
-        var sdkLogger = SdkObject<CllLogger>("com/microsoft/cll/android/ILogger");
+        var sdkLogger = Host.SdkObject<CllLogger>("com/microsoft/cll/android/ILogger");
         sdkLogger.Warn("Cll", "slow");
         sdkLogger.Verbosity = Verbosity.Info;
-        Assert.Equal(new object[] { "Cll", "slow" }, Last(sdkLogger, "warn"));
+        Assert.Equal(new object[] { "Cll", "slow" }, Host.Last(sdkLogger, "warn"));
         Assert.Same(Verbosity.Info, sdkLogger.Verbosity);
-        var sdkTickets = SdkObject<ITicketCallback>("com/microsoft/cll/android/ITicketCallback");
+        var sdkTickets = Host.SdkObject<ITicketCallback>("com/microsoft/cll/android/ITicketCallback");
         Assert.IsType<TicketObject>(sdkTickets.GetXTicketForXuid("x2"));
-        Assert.Equal("x2", Assert.Single(Last(sdkTickets, "getXTicketForXuid")));
+        Assert.Equal("x2", Assert.Single(Host.Last(sdkTickets, "getXTicketForXuid")));
     }
 
     [Fact]
     public void PartAKeepsTheLocalIdOnItsUserExtensionAndFailsWithoutOne()
     {
-        var partA = SdkObject<PartA>("com/microsoft/cll/android/PartA");
+        var partA = Host.SdkObject<PartA>("com/microsoft/cll/android/PartA");
         Assert.Throws<NullReferenceException>(() => partA.SetUserLocalId("local-1"));
 
         var user = Host.New("com/microsoft/telemetry/extensions/user");

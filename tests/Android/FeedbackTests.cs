@@ -129,16 +129,16 @@ public class FeedbackTests
     [Fact]
     public void TheInvokersCallThroughToSdkObjects()
     {
-        var submit = Java.Lang.Object.GetObject<IOnSubmit>(Host.New("com/microsoft/office/feedback/shared/transport/network/IOnSubmit"), JniHandleOwnership.DoNotTransfer)!;
+        var submit = Host.SdkObject<IOnSubmit>("com/microsoft/office/feedback/shared/transport/network/IOnSubmit");
         submit.OnSubmit(200, null);
         Assert.Equal(new object?[] { 200, null }, Host.Calls(submit, "onSubmit").Single().Arguments);
 
-        var attach = Java.Lang.Object.GetObject<IOnAttachLog>(Host.New("com/microsoft/office/feedback/inapp/IOnAttachLog"), JniHandleOwnership.DoNotTransfer)!;
-        var properties = Java.Lang.Object.GetObject<DiagnosticsProperties>(Host.New("com/microsoft/office/feedback/inapp/DiagnosticsProperties"), JniHandleOwnership.DoNotTransfer)!;
+        var attach = Host.SdkObject<IOnAttachLog>("com/microsoft/office/feedback/inapp/IOnAttachLog");
+        var properties = Host.SdkObject<DiagnosticsProperties>("com/microsoft/office/feedback/inapp/DiagnosticsProperties");
         attach.AttachLog(properties);
         Assert.Same(properties, Host.Calls(attach, "attachLog").Single().Arguments.Single());
 
-        var logger = Java.Lang.Object.GetObject<ILogger>(Host.New("com/microsoft/office/feedback/shared/logging/ILogger"), JniHandleOwnership.DoNotTransfer)!;
+        var logger = Host.SdkObject<ILogger>("com/microsoft/office/feedback/shared/logging/ILogger");
         var id = new EventId("Opened");
         logger.LogEvent(id, new Dictionary<CustomField, TelemetryPropertyValue> { { CustomField.FeedbackType, new TelemetryPropertyValue("Bug") } });
         var call = Host.Calls(logger, "logEvent").Single();

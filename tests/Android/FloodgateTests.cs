@@ -17,18 +17,10 @@ public class FloodgateTests
     private const string FloodgateClass = "com/microsoft/office/feedback/floodgate/Floodgate";
     private const string FileTypeSignature = "Lcom/microsoft/office/feedback/floodgate/core/api/IFloodgateStorageProvider$FileType;";
 
-    private static T SdkObject<T>(string javaClass)
-        where T : class, IJavaObject
-    {
-        return Java.Lang.Object.GetObject<T>(Host.New(javaClass), JniHandleOwnership.DoNotTransfer)!;
-    }
-
-    private static IReadOnlyList<object?> Last(IJavaObject target, string method) => Host.Calls(target, method).Last().Arguments;
-
     [Fact]
     public void FloodgateSetUpReachesTheSdkWithItsValues()
     {
-        var context = SdkObject<Context>("android/content/Context");
+        var context = Host.SdkObject<Context>("android/content/Context");
         var activityCallback = new AppActivityCallback();
         var submit = new AppSubmit();
         var activated = new AppActivated();
@@ -103,22 +95,22 @@ public class FloodgateTests
     [Fact]
     public void TheStorageProviderReachesTheSdkAndAnAppsSubclassIsReachedFromIt()
     {
-        var context = SdkObject<Context>("android/content/Context");
+        var context = Host.SdkObject<Context>("android/content/Context");
         var provider = new FloodgateStorageProvider(context);
-        Assert.Same(context, Assert.Single(Last(provider, "<init>")));
+        Assert.Same(context, Assert.Single(Host.Last(provider, "<init>")));
         foreach (var type in FloodgateStorageProviderFileType.Values())
         {
             provider.Write(type, new byte[] { 7, (byte)type.Ordinal() });
             Assert.Null(provider.Read(type));
-            Assert.Equal(new object[] { type, new byte[] { 7, (byte)type.Ordinal() } }, Last(provider, "write"));
-            Assert.Same(type, Assert.Single(Last(provider, "read")));
+            Assert.Equal(new object[] { type, new byte[] { 7, (byte)type.Ordinal() } }, Host.Last(provider, "write"));
+            Assert.Same(type, Assert.Single(Host.Last(provider, "read")));
         }
 
         provider.FileLock(FloodgateStorageProviderFileType.CampaignStates);
         provider.FileUnlock(FloodgateStorageProviderFileType.CampaignStates);
         Assert.Null(provider.DirPath);
         Assert.Null(FloodgateStorageProvider.GetFileName(FloodgateStorageProviderFileType.FloodgateSettings));
-        Assert.Same(FloodgateStorageProviderFileType.CampaignStates, Assert.Single(Last(provider, "fileUnlock")));
+        Assert.Same(FloodgateStorageProviderFileType.CampaignStates, Assert.Single(Host.Last(provider, "fileUnlock")));
         Assert.Same(FloodgateStorageProviderFileType.FloodgateSettings, Assert.Single(Host.StaticCalls("com/microsoft/office/feedback/floodgate/FloodgateStorageProvider", "getFileName").Last().Arguments));
 
         var own = new AppStorageProvider(context);
@@ -133,26 +125,26 @@ public class FloodgateTests
     [Fact]
     public void SurveysHandedOutByTheSdkGiveTheirPartsAndWriteIntoADocument()
     {
-        var survey = SdkObject<INlqsSurvey>("com/microsoft/office/feedback/floodgate/core/api/survey/INlqsSurvey");
+        var survey = Host.SdkObject<INlqsSurvey>("com/microsoft/office/feedback/floodgate/core/api/survey/INlqsSurvey");
         Assert.Equal("ICommentComponentInvoker", survey.CommentComponent.GetType().Name);
         Assert.Equal("IPromptComponentInvoker", survey.PromptComponent.GetType().Name);
         Assert.Equal("IRatingComponentInvoker", survey.RatingComponent.GetType().Name);
         Assert.Same(survey.RatingComponent, survey.RatingComponent);
         Assert.IsType<SurveyComponentType>(survey.PromptComponent.Type);
         var component = survey.GetComponent(SurveyComponentType.Rating);
-        Assert.Same(SurveyComponentType.Rating, Assert.Single(Last(survey, "getComponent")));
+        Assert.Same(SurveyComponentType.Rating, Assert.Single(Host.Last(survey, "getComponent")));
         Assert.IsAssignableFrom<ISurveyComponent>(component);
         var info = survey.SurveyInfo;
-        Assert.False(info.IsActiveForDate(SdkObject<Java.Util.Date>("java/util/Date")));
+        Assert.False(info.IsActiveForDate(Host.SdkObject<Java.Util.Date>("java/util/Date")));
         Assert.IsType<SurveyInfoLaunchType>(info.PreferredLaunchType);
 
-        var document = SdkObject<IDocument>("org/w3c/dom/Document");
+        var document = Host.SdkObject<IDocument>("org/w3c/dom/Document");
         var elements = survey.RatingComponent.GetDomElements(document)!;
         Assert.Empty(elements);
-        Assert.Same(document, Assert.Single(Last(survey.RatingComponent, "getDomElements")));
-        var writer = SdkObject<ISurveyDomWriter>("com/microsoft/office/feedback/floodgate/core/api/survey/ISurveyDomWriter");
+        Assert.Same(document, Assert.Single(Host.Last(survey.RatingComponent, "getDomElements")));
+        var writer = Host.SdkObject<ISurveyDomWriter>("com/microsoft/office/feedback/floodgate/core/api/survey/ISurveyDomWriter");
         writer.GetDomElements(document);
-        Assert.Same(document, Assert.Single(Last(writer, "getDomElements")));
+        Assert.Same(document, Assert.Single(Host.Last(writer, "getDomElements")));
 
         var prompt = Host.New("com/microsoft/office/feedback/floodgate/IPrompt");
         SetField(prompt, "title", "Enjoying it?");
@@ -160,11 +152,11 @@ public class FloodgateTests
         var wrapped = Java.Lang.Object.GetObject<IPrompt>(prompt, JniHandleOwnership.DoNotTransfer)!;
         Assert.Equal(("Enjoying it?", "Yes", null), (wrapped.Title, wrapped.YesButtonLabel, wrapped.Question));
         wrapped.PresentNextScreenForSelectedButton(PromptComponentPromptButton.Yes);
-        Assert.Same(PromptComponentPromptButton.Yes, Assert.Single(Last(wrapped, "presentNextScreenForSelectedButton")));
+        Assert.Same(PromptComponentPromptButton.Yes, Assert.Single(Host.Last(wrapped, "presentNextScreenForSelectedButton")));
 
-        var ui = SdkObject<IUISurvey>("com/microsoft/office/feedback/floodgate/IUISurvey");
+        var ui = Host.SdkObject<IUISurvey>("com/microsoft/office/feedback/floodgate/IUISurvey");
         ui.SetValues(3, "4");
-        Assert.Equal(new object[] { 3, "4" }, Last(ui, "setValues"));
+        Assert.Equal(new object[] { 3, "4" }, Host.Last(ui, "setValues"));
         Assert.Null(ui.RatingQuestion);
         Assert.Empty(ui.RatingValuesAscending);
         Assert.IsType<SurveyType>(ui.SurveyType);
@@ -231,21 +223,21 @@ public class FloodgateTests
     [Fact]
     public void TheInvokersCallThroughToSdkObjects()
     {
-        var launcher = SdkObject<ISurveyLauncher>("com/microsoft/office/feedback/floodgate/core/api/ISurveyLauncher");
+        var launcher = Host.SdkObject<ISurveyLauncher>("com/microsoft/office/feedback/floodgate/core/api/ISurveyLauncher");
         launcher.Launch();
         Assert.Single(Host.Calls(launcher, "launch"));
 
-        var strings = SdkObject<IFloodgateStringProvider>("com/microsoft/office/feedback/floodgate/core/api/IFloodgateStringProvider");
+        var strings = Host.SdkObject<IFloodgateStringProvider>("com/microsoft/office/feedback/floodgate/core/api/IFloodgateStringProvider");
         Assert.Null(strings.LoadStringResource(FloodgateStringProviderStringType.BpsRatingQuestion));
-        Assert.Same(FloodgateStringProviderStringType.BpsRatingQuestion, Assert.Single(Last(strings, "loadStringResource")));
+        Assert.Same(FloodgateStringProviderStringType.BpsRatingQuestion, Assert.Single(Host.Last(strings, "loadStringResource")));
 
-        var storage = SdkObject<IFloodgateStorageProvider>("com/microsoft/office/feedback/floodgate/core/api/IFloodgateStorageProvider");
+        var storage = Host.SdkObject<IFloodgateStorageProvider>("com/microsoft/office/feedback/floodgate/core/api/IFloodgateStorageProvider");
         storage.Write(FloodgateStorageProviderFileType.CampaignDefinitions, new byte[] { 9 });
-        Assert.Equal(new object[] { FloodgateStorageProviderFileType.CampaignDefinitions, new byte[] { 9 } }, Last(storage, "write"));
+        Assert.Equal(new object[] { FloodgateStorageProviderFileType.CampaignDefinitions, new byte[] { 9 } }, Host.Last(storage, "write"));
 
-        var listener = SdkObject<IActivityListener>("com/microsoft/office/feedback/floodgate/core/api/IActivityListener");
+        var listener = Host.SdkObject<IActivityListener>("com/microsoft/office/feedback/floodgate/core/api/IActivityListener");
         listener.LogActivity2("AppUsage", 2);
-        Assert.Equal(new object[] { "AppUsage", 2 }, Last(listener, "logActivity"));
+        Assert.Equal(new object[] { "AppUsage", 2 }, Host.Last(listener, "logActivity"));
     }
 
     private static void SetField(IntPtr target, string field, string value)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using Xunit;
@@ -26,6 +27,13 @@ internal static class Host
         return JNIEnv.NewObject(type, JNIEnv.GetMethodID(type, "<init>", signature), arguments);
     }
 
+    /// <summary>The managed peer of a new Java object of the class, as the SDK hands one out.</summary>
+    public static T SdkObject<T>(string javaClass)
+        where T : class, IJavaObject
+    {
+        return Java.Lang.Object.GetObject<T>(New(javaClass), JniHandleOwnership.DoNotTransfer)!;
+    }
+
     /// <summary>As Android starts an Activity: the Java object is made, then onCreate is called on it.</summary>
     public static IntPtr StartActivity(Type activity)
     {
@@ -44,6 +52,8 @@ internal static class Host
     public static JavaCall[] Calls(IntPtr handle, string method) => JavaHost.CallsOn(handle).Where(c => c.Method == method).ToArray();
 
     public static JavaCall[] Calls(IJavaObject target, string method) => Calls(target.Handle, method);
+
+    public static IReadOnlyList<object?> Last(IJavaObject target, string method) => Calls(target, method).Last().Arguments;
 
     public static JavaCall[] StaticCalls(string javaClass, string method) => JavaHost.CallsOnClass(javaClass).Where(c => c.Method == method).ToArray();
 }
