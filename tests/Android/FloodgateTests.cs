@@ -326,7 +326,7 @@ public class FloodgateTests
 
     private sealed class AppActivityCallback : Java.Lang.Object, FloodgateInit.IGetCurrentActivityCallback
     {
-        public Activity Activity { get; } = Java.Lang.Object.GetObject<Activity>(Host.StartActivity(typeof(Microsoft.Office.Feedback.InApp.FeedbackMainActivity)), JniHandleOwnership.DoNotTransfer)!;
+        public Activity Activity { get; } = Host.SdkObject<Activity>("android/app/Activity");
 
         public Activity CurrentActivity => this.Activity;
     }
