@@ -10,8 +10,7 @@ public static class CllExample
 {
     public static int Run(string[] args)
     {
-        var contextClass = JNIEnv.FindClass("android/content/Context");
-        var context = Java.Lang.Object.GetObject<Context>(JNIEnv.NewObject(contextClass, JNIEnv.GetMethodID(contextClass, "<init>", "()V")), JniHandleOwnership.DoNotTransfer);
+        var context = Java.Lang.Object.GetObject<Context>(Program.NewJavaObject(JNIEnv.FindClass("android/content/Context")), JniHandleOwnership.DoNotTransfer);
 
         var cll = new AndroidCll("example-instrumentation-key", context);
         Program.PrintReached("new AndroidCll(key, context)", cll.Handle);

@@ -13,8 +13,7 @@ public static class FeedbackExample
 {
     public static int Run(string[] args)
     {
-        var activityClass = JNIEnv.FindClass(typeof(FeedbackMainActivity));
-        var activity = JNIEnv.NewObject(activityClass, JNIEnv.GetMethodID(activityClass, "<init>", "()V"));
+        var activity = Program.NewJavaObject(JNIEnv.FindClass(typeof(FeedbackMainActivity)));
         Call(activity, "onCreate", "(Landroid/os/Bundle;)V", new JValue(IntPtr.Zero));
         Program.PrintReached("Android starts FeedbackMainActivity", activity);
 

@@ -21,8 +21,7 @@ public static class FloodgateExample
         Program.PrintReached("FloodgateInit built", builder.Handle);
         Program.PrintReached("Floodgate initialized", JNIEnv.FindClass("com/microsoft/office/feedback/floodgate/Floodgate"));
 
-        var contextClass = JNIEnv.FindClass("android/content/Context");
-        var context = Java.Lang.Object.GetObject<Context>(JNIEnv.NewObject(contextClass, JNIEnv.GetMethodID(contextClass, "<init>", "()V")), JniHandleOwnership.DoNotTransfer);
+        var context = Java.Lang.Object.GetObject<Context>(Program.NewJavaObject(JNIEnv.FindClass("android/content/Context")), JniHandleOwnership.DoNotTransfer);
         var engine = FloodgateEngine.Make("example-app", null!, null!, new FloodgateStorageProvider(context), new Strings(), null!);
         engine.Start();
         Program.PrintReached("FloodgateEngine made", JNIEnv.FindClass("com/microsoft/office/feedback/floodgate/core/FloodgateEngine"));
@@ -34,7 +33,7 @@ public static class FloodgateExample
 
         Console.WriteLine("the SDK shows a prompt to the app's survey handler:");
         var promptClass = JNIEnv.FindClass("com/microsoft/office/feedback/floodgate/IPrompt");
-        var prompt = JNIEnv.NewObject(promptClass, JNIEnv.GetMethodID(promptClass, "<init>", "()V"));
+        var prompt = Program.NewJavaObject(promptClass);
         JNIEnv.SetField(prompt, JNIEnv.GetFieldID(promptClass, "title", "Ljava/lang/String;"), JNIEnv.NewString("Enjoying the example?"));
         JNIEnv.CallVoidMethod(handler.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(handler.Handle), "showPrompt", "(Lcom/microsoft/office/feedback/floodgate/IPrompt;)V"), new JValue(prompt));
         Program.PrintReached("the app answered the prompt", prompt);

@@ -25,6 +25,9 @@ public static class Program
         return example(args[1..]);
     }
 
+    /// <summary>A new Java object of the class, made by its ()V constructor, as the host hands one out.</summary>
+    public static IntPtr NewJavaObject(IntPtr javaClass) => JNIEnv.NewObject(javaClass, JNIEnv.GetMethodID(javaClass, "<init>", "()V"));
+
     private static readonly Dictionary<IntPtr, int> Seen = new Dictionary<IntPtr, int>();
 
     /// <summary>Prints a step and the calls that reached the Java side of the object since the last step.</summary>

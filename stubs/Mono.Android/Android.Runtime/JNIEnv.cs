@@ -128,10 +128,7 @@ namespace Android.Runtime
             }
             else
             {
-                var signature = JavaVM.Member(jmethod).Signature;
-                entry.ConstructorTypes = JavaVM.ParameterTypes(signature).ToArray();
-                entry.ConstructorArguments = arguments;
-                JavaVM.Call(entry, "<init>", signature, arguments, false, javaClass.Name);
+                JavaVM.Construct(entry, JavaVM.Member(jmethod).Signature, arguments, javaClass.Name);
             }
 
             return entry.Handle;

@@ -138,10 +138,7 @@ namespace Java.Interop
             /// <summary>Runs the Java constructor: the object keeps its arguments.</summary>
             public unsafe void FinishCreateInstance(string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
             {
-                var receiver = Receiver(self);
-                receiver.ConstructorTypes = JavaVM.ParameterTypes(constructorSignature).ToArray();
-                receiver.ConstructorArguments = JavaVM.Arguments(constructorSignature, (long*)parameters);
-                JavaVM.Call(receiver, "<init>", constructorSignature, receiver.ConstructorArguments, false, this.members.JniPeerTypeName);
+                JavaVM.Construct(Receiver(self), constructorSignature, JavaVM.Arguments(constructorSignature, (long*)parameters), this.members.JniPeerTypeName);
             }
 
             private unsafe object? Invoke(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, bool isVirtual)

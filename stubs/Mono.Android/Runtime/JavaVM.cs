@@ -49,6 +49,7 @@ namespace Android.Runtime
         private static readonly Dictionary<IntPtr, JavaEntry> Entries = new Dictionary<IntPtr, JavaEntry>();
         private static readonly Dictionary<string, JavaEntry> Classes = new Dictionary<string, JavaEntry>();
         private static readonly List<(string Name, string Signature)> Members = new List<(string, string)>();
+        private static readonly Dictionary<(string Name, string Signature), int> MemberIndex = new Dictionary<(string, string), int>();
         private static long nextHandle = 0x1000;
 
         private static readonly string[] ListClasses = { "java/util/List", "java/util/ArrayList", "java/util/Collection", "java/util/EnumSet" };
@@ -437,11 +438,11 @@ namespace Android.Runtime
         {
             lock (Sync)
             {
-                var index = Members.IndexOf((name, signature));
-                if (index < 0)
+                if (!MemberIndex.TryGetValue((name, signature), out var index))
                 {
+                    index = Members.Count;
                     Members.Add((name, signature));
-                    index = Members.Count - 1;
+                    MemberIndex.Add((name, signature), index);
                 }
 
                 return new IntPtr(0x10000000 + index);
@@ -500,6 +501,14 @@ namespace Android.Runtime
             constant.Fields["ordinal"] = ordinal;
             javaClass.Fields[name] = constant;
             return constant;
+        }
+
+        /// <summary>Runs a Java constructor on the Java side: the object keeps its arguments.</summary>
+        public static void Construct(JavaEntry entry, string signature, object?[] arguments, string javaClass)
+        {
+            entry.ConstructorTypes = ParameterTypes(signature).ToArray();
+            entry.ConstructorArguments = arguments;
+            Call(entry, "<init>", signature, arguments, false, javaClass);
         }
 
         // Calls (HOST.md rules 5 and 6)
