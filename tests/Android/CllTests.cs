@@ -21,10 +21,20 @@ public class CllTests
         var cll = new AndroidCll("instrumentation-key", context);
         Assert.Equal(new object[] { "instrumentation-key", context }, Host.Last(cll, "<init>"));
 
+        Assert.Null(cll.AppUserId);
         cll.AppUserId = "user-7";
         Assert.Equal("user-7", cll.AppUserId);
         Assert.Same(cll.CorrelationVector, cll.CorrelationVector);
         Assert.IsType<CorrelationVector>(cll.CorrelationVector);
+        Host.Call(cll.CorrelationVector!, "SetValue", "(Ljava/lang/String;)V", new JValue(JNIEnv.NewString("cv.1")));
+        Assert.Equal("cv.1", cll.CorrelationVector!.Value);
+
+        Assert.Null(cll.PartA);
+        var sdkCll = Host.New("com/microsoft/cll/android/SingletonCll");
+        var partA = Host.SdkObject<PartA>("com/microsoft/cll/android/PartA");
+        JNIEnv.SetField(sdkCll, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(sdkCll), "partA", "Lcom/microsoft/cll/android/PartA;"), partA.Handle);
+        JNIEnv.SetField(cll.Handle, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(cll.Handle), "cll", "Lcom/microsoft/cll/android/ISingletonCll;"), sdkCll);
+        Assert.Same(partA, cll.PartA);
 
         cll.Start();
         cll.Pause();
@@ -134,6 +144,9 @@ public class CllTests
         Host.Call(worker, "run", "()V");
         Assert.Equal(1, worker.Runs);
         Assert.Equal(5000L, Assert.Single(Host.Last(worker, "<init>")));
+        var executor = Host.New("java/util/concurrent/ScheduledExecutorService");
+        JNIEnv.SetField(worker.Handle, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(worker.Handle), "executor", "Ljava/util/concurrent/ScheduledExecutorService;"), executor);
+        Assert.Equal(executor, worker.CurrentExecutor.Handle);
 
         var url = Java.Lang.Object.GetObject<Java.Net.URL>(Host.New("java/net/URL", "(Ljava/lang/String;)V", new JValue(JNIEnv.NewString("https://collector.example"))), JniHandleOwnership.DoNotTransfer)!;
         var sender = new EventSender(url, telemetry, logger);
@@ -237,6 +250,7 @@ public class CllTests
         envelope.Ext = new Dictionary<string, Extension> { { "app", app } };
         envelope.Ext.Add("user", Host.SdkObject<Com.Microsoft.Telemetry.Extensions.User>("com/microsoft/telemetry/extensions/user"));
         Assert.Equal(new[] { "app", "user" }, envelope.Ext.Keys);
+        Assert.Equal(new[] { "app", "user" }, envelope.Ext.ToList().Select(p => p.Key));
         Assert.Same(app, envelope.Ext["app"]);
         var sent = (Dictionary<object, object?>)Host.Last(envelope, "setExt").Single()!;
         Assert.Same(app, sent["app"]);
@@ -256,6 +270,7 @@ public class CllTests
     {
         Assert.Equal(new[] { Verbosity.Error, Verbosity.Info, Verbosity.None, Verbosity.Warn }, Verbosity.Values());
         Assert.Same(Verbosity.Info, Verbosity.ValueOf("INFO"));
+        Assert.Throws<Java.Lang.IllegalArgumentException>(() => Verbosity.ValueOf(null!));
         Assert.Equal(3, Latency.Values().Length);
         Assert.Same(Persistence.PersistenceNormal, Persistence.ValueOf(Persistence.PersistenceNormal.Name()!));
         Assert.Equal(5, Sensitivity.Values().Distinct().Count());
@@ -265,7 +280,11 @@ public class CllTests
         tuple.A = first;
         Assert.Same(first, tuple.A);
         Assert.Equal(2, Host.Last(tuple, "<init>").Count);
-        Assert.IsType<SynchronizedArrayList>(Java.Lang.Object.GetObject<Java.Lang.Object>(new SynchronizedArrayList().Handle, JniHandleOwnership.DoNotTransfer));
+        var synchronizedList = new SynchronizedArrayList();
+        Assert.IsType<SynchronizedArrayList>(Java.Lang.Object.GetObject<Java.Lang.Object>(synchronizedList.Handle, JniHandleOwnership.DoNotTransfer));
+        var items = JavaList<string>.FromJniHandle(synchronizedList.Handle, JniHandleOwnership.DoNotTransfer)!;
+        items.Add("event-1");
+        Assert.Equal(new[] { "event-1" }, items.ToList());
     }
 
     [Fact]
@@ -363,6 +382,8 @@ public class CllTests
         }
 
         public int Runs { get; private set; }
+
+        public Java.Util.Concurrent.IScheduledExecutorService CurrentExecutor => this.Executor;
 
         public override void Run() => this.Runs++;
     }

@@ -27,7 +27,7 @@ public class FeedbackTests
         Assert.IsType<FeedbackMainActivity>(Java.Lang.Object.GetObject<MainActivity>(activity, JniHandleOwnership.DoNotTransfer));
         Assert.Equal("com/microsoft/office/feedback/inapp/MainActivity", Assert.Single(Host.Calls(activity, "onCreate")).JavaClass);
 
-        SdkHoldsLogger(IntPtr.Zero);
+        Assert.Null(InAppFeedback.Logger);
         Host.Call(activity, "OnFeedbackTypePicked", PickSignature, new JValue(FeedbackType.Bug));
         Assert.Empty(Host.Calls(activity, "OnFeedbackTypePicked"));
 
@@ -36,6 +36,7 @@ public class FeedbackTests
         var pick = Assert.Single(Host.Calls(activity, "OnFeedbackTypePicked"));
         Assert.Equal("com/microsoft/office/feedback/inapp/MainActivity", pick.JavaClass);
         Assert.Same(FeedbackType.Idea, Assert.Single(pick.Arguments));
+        SdkHoldsLogger(IntPtr.Zero);
     }
 
     [Fact]
@@ -91,6 +92,7 @@ public class FeedbackTests
         Assert.Equal(new[] { FeedbackType.Bug, FeedbackType.Frown, FeedbackType.Idea, FeedbackType.Smile }, FeedbackType.Values());
         Assert.Equal(4, FeedbackType.Values().Distinct().Count());
         Assert.Same(FeedbackType.Idea, FeedbackType.ValueOf("Idea"));
+        Assert.Throws<Java.Lang.IllegalArgumentException>(() => FeedbackType.ValueOf("Unknown"));
         Assert.Equal("Smile", FeedbackType.Smile.Name());
 
         var fields = CustomField.Values();

@@ -73,9 +73,12 @@ public class FloodgateTests
         var made = FloodgateEngine.Make("app-1", factory, activated, storage, stringProvider, environment);
         Assert.Equal(new object[] { "app-1", factory, activated, storage, stringProvider, environment }, Host.StaticCalls("com/microsoft/office/feedback/floodgate/core/FloodgateEngine", "make").Last().Arguments);
         Assert.IsType<FloodgateEngine>(made);
+        Assert.NotSame(made, FloodgateEngine.Make("app-2", factory, activated, storage, stringProvider, environment));
 
+        Assert.Null(Floodgate.Engine);
+        Host.SetStaticField(FloodgateClass, "engine", "Lcom/microsoft/office/feedback/floodgate/core/FloodgateEngine;", made.Handle);
         var engine = Floodgate.Engine;
-        Assert.Same(engine, Floodgate.Engine);
+        Assert.Same(made, engine);
         engine.Start();
         engine.MergeAndSave();
         engine.Stop();
@@ -85,6 +88,7 @@ public class FloodgateTests
         FloodgateEngine.SetTelemetryLogger(telemetry);
         Assert.Same(telemetry, Assert.Single(Host.StaticCalls("com/microsoft/office/feedback/floodgate/core/FloodgateEngine", "setTelemetryLogger").Last().Arguments));
 
+        Host.SetStaticField(FloodgateClass, "survey", "Lcom/microsoft/office/feedback/floodgate/IUISurvey;", Host.New("com/microsoft/office/feedback/floodgate/IUISurvey"));
         var survey = Floodgate.Survey;
         Floodgate.ShowSurvey(survey);
         Floodgate.ShowSurveyWithoutPrompt(survey);
@@ -131,9 +135,12 @@ public class FloodgateTests
         Assert.Equal("IRatingComponentInvoker", survey.RatingComponent.GetType().Name);
         Assert.Same(survey.RatingComponent, survey.RatingComponent);
         Assert.IsType<SurveyComponentType>(survey.PromptComponent.Type);
+        JNIEnv.SetField(survey.Handle, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(survey.Handle), "type", "Lcom/microsoft/office/feedback/floodgate/core/api/survey/ISurvey$Type;"), SurveyType.Nlqs.Handle);
         var component = survey.GetComponent(SurveyComponentType.Rating);
         Assert.Same(SurveyComponentType.Rating, Assert.Single(Host.Last(survey, "getComponent")));
-        Assert.IsAssignableFrom<ISurveyComponent>(component);
+        Assert.Same(component, survey.GetComponent(SurveyComponentType.Rating));
+        Assert.NotSame(component, survey.GetComponent(SurveyComponentType.Prompt));
+        Assert.NotEqual("Nlqs", component.Type.Name());
         var info = survey.SurveyInfo;
         Assert.False(info.IsActiveForDate(Host.SdkObject<Java.Util.Date>("java/util/Date")));
         Assert.IsType<SurveyInfoLaunchType>(info.PreferredLaunchType);
@@ -159,6 +166,8 @@ public class FloodgateTests
         Assert.Equal(new object[] { 3, "4" }, Host.Last(ui, "setValues"));
         Assert.Null(ui.RatingQuestion);
         Assert.Empty(ui.RatingValuesAscending);
+        JNIEnv.SetField(ui.Handle, JNIEnv.GetFieldID(JNIEnv.GetObjectClass(ui.Handle), "ratingValuesAscending", "Ljava/util/List;"), JavaList<string>.ToLocalJniHandle(new List<string> { "1", "5" }));
+        Assert.Equal(new[] { "1", "5" }, ui.RatingValuesAscending.ToList());
         Assert.IsType<SurveyType>(ui.SurveyType);
         Assert.Empty(ui.GetDomElements(document));
     }

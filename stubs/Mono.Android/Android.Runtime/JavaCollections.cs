@@ -116,7 +116,13 @@ namespace Android.Runtime
 
         public void RemoveAt(int index) => this.Items.RemoveAt(index);
 
-        public void CopyTo(T[] array, int arrayIndex) => this.ToList().CopyTo(array, arrayIndex);
+        public void CopyTo(T[] array, int arrayIndex)
+        {
+            foreach (var item in this)
+            {
+                array[arrayIndex++] = item;
+            }
+        }
 
         public IEnumerator<T> GetEnumerator() => Enumerable.Range(0, this.Count).Select(i => this[i]).ToList().GetEnumerator();
 
@@ -244,7 +250,13 @@ namespace Android.Runtime
             return index >= 0;
         }
 
-        public void CopyTo(KeyValuePair<K, V>[] array, int arrayIndex) => this.ToList().CopyTo(array, arrayIndex);
+        public void CopyTo(KeyValuePair<K, V>[] array, int arrayIndex)
+        {
+            foreach (var pair in this)
+            {
+                array[arrayIndex++] = pair;
+            }
+        }
 
         public IEnumerator<KeyValuePair<K, V>> GetEnumerator()
         {

@@ -35,11 +35,22 @@ namespace Java.Lang
         public override string? ToString() => JNIEnv.GetString(this.Handle, JniHandleOwnership.DoNotTransfer);
     }
 
+    /// <summary>A Java exception; the runtime throws its managed peer where Java throws it.</summary>
     [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
-    public class Throwable : Object
+    public class Throwable : System.Exception, IJavaObject
     {
         protected Throwable(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
+        {
+            this.Handle = javaReference;
+            JavaVM.Tie(javaReference, this);
+        }
+
+        public IntPtr Handle { get; }
+
+        /// <summary>The exception's Java object seen as a java.lang.Object, as bindings cast it.</summary>
+        public static explicit operator Object?(Throwable? value) => value == null ? null : new Object(value.Handle, JniHandleOwnership.DoNotTransfer);
+
+        public void Dispose()
         {
         }
     }
@@ -48,6 +59,15 @@ namespace Java.Lang
     public class Exception : Throwable
     {
         protected Exception(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+
+    [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+    public class IllegalArgumentException : Exception
+    {
+        protected IllegalArgumentException(IntPtr javaReference, JniHandleOwnership transfer)
             : base(javaReference, transfer)
         {
         }
@@ -89,9 +109,26 @@ namespace Java.Lang
         }
     }
 
-    [Register("java/lang/Runnable", "", "")]
+    [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
     public interface IRunnable : IJavaObject
     {
         void Run();
+    }
+
+    [Register("java/lang/Runnable", DoNotGenerateAcw = true)]
+    internal sealed class IRunnableInvoker : Object, IRunnable
+    {
+        private static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Runnable", typeof(IRunnableInvoker));
+
+        public IRunnableInvoker(IntPtr handle, JniHandleOwnership transfer)
+            : base(handle, transfer)
+        {
+        }
+
+        public override JniPeerMembers JniPeerMembers => _members;
+
+        protected override Type ThresholdType => _members.ManagedPeerType;
+
+        public unsafe void Run() => _members.InstanceMethods.InvokeAbstractVoidMethod("run.()V", this, null);
     }
 }

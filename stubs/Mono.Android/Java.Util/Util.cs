@@ -71,16 +71,35 @@ namespace Java.Util
 
 namespace Java.Util.Concurrent
 {
+    using System;
     using Android.Runtime;
 
-    [Register("java/util/concurrent/ScheduledExecutorService", "", "")]
+    [Register("java/util/concurrent/ScheduledExecutorService", "", "Java.Util.Concurrent.IScheduledExecutorServiceInvoker")]
     public interface IScheduledExecutorService : IJavaObject
     {
     }
 
-    [Register("java/util/concurrent/ScheduledFuture", "", "")]
+    [Register("java/util/concurrent/ScheduledExecutorService", DoNotGenerateAcw = true)]
+    internal sealed class IScheduledExecutorServiceInvoker : Java.Lang.Object, IScheduledExecutorService
+    {
+        public IScheduledExecutorServiceInvoker(IntPtr handle, JniHandleOwnership transfer)
+            : base(handle, transfer)
+        {
+        }
+    }
+
+    [Register("java/util/concurrent/ScheduledFuture", "", "Java.Util.Concurrent.IScheduledFutureInvoker")]
     public interface IScheduledFuture : IJavaObject
     {
+    }
+
+    [Register("java/util/concurrent/ScheduledFuture", DoNotGenerateAcw = true)]
+    internal sealed class IScheduledFutureInvoker : Java.Lang.Object, IScheduledFuture
+    {
+        public IScheduledFutureInvoker(IntPtr handle, JniHandleOwnership transfer)
+            : base(handle, transfer)
+        {
+        }
     }
 }
 

@@ -171,11 +171,12 @@ namespace Android.Runtime
         public static JavaEntry NewObject(JavaEntry javaClass)
         {
             var entry = new JavaEntry { Kind = JavaKind.Object, Class = javaClass };
-            if (ListClasses.Contains(javaClass.Name))
+            var names = JavaNamesOf(javaClass).ToList();
+            if (names.Any(ListClasses.Contains))
             {
                 entry.List = new List<object?>();
             }
-            else if (MapClasses.Contains(javaClass.Name))
+            else if (names.Any(MapClasses.Contains))
             {
                 entry.Map = new List<KeyValuePair<object?, object?>>();
             }
@@ -366,7 +367,7 @@ namespace Android.Runtime
             var type = target;
             var mapped = entry.Class!.ManagedType != null && IsManagedCode(entry.Class.ManagedType)
                 ? entry.Class.ManagedType
-                : JavaNamesOf(entry.Class).Select(TypeManager.GetJavaToManagedType).FirstOrDefault(t => t != null);
+                : JavaNamesOf(entry.Class).Select(TypeManager.GetJavaToManagedType).FirstOrDefault(t => t != null) ?? ManagedTypeOf(entry.Class);
             if (mapped != null && target.IsAssignableFrom(mapped))
             {
                 type = mapped;
@@ -503,6 +504,9 @@ namespace Android.Runtime
             return constant;
         }
 
+        /// <summary>A new Java exception of the bound type, as the runtime surfaces it: its managed peer.</summary>
+        private static Java.Lang.Throwable JavaException(Type type) => (Java.Lang.Throwable)Peer(NewObject(ClassOf(type)).Handle, type)!;
+
         /// <summary>Runs a Java constructor on the Java side: the object keeps its arguments.</summary>
         public static void Construct(JavaEntry entry, string signature, object?[] arguments, string javaClass)
         {
@@ -543,7 +547,7 @@ namespace Android.Runtime
             if (name == "valueOf" && arguments.Length == 1 && constants.Count > 0)
             {
                 var constant = (arguments[0] as JavaEntry)?.Text;
-                return constant != null && constants.Contains(constant) ? GetField(javaClass, constant) : null;
+                return constant != null && constants.Contains(constant) ? GetField(javaClass, constant) : throw JavaException(typeof(Java.Lang.IllegalArgumentException));
             }
 
             return CallJava(javaClass, javaClass.Name, name, signature, arguments);
@@ -627,7 +631,7 @@ namespace Android.Runtime
         /// <summary>
         /// The Java side, which is not rebuilt: the call is recorded; a setter stores its value, a
         /// getter gives back what was stored, an object-returning call gives an object of its
-        /// declared type, and anything else its type's default.
+        /// declared type, one per method and arguments, and anything else its type's default.
         /// </summary>
         private static object? CallJava(JavaEntry receiver, string javaClass, string name, string signature, object?[] arguments)
         {
@@ -651,12 +655,15 @@ namespace Android.Runtime
                     return stored;
                 }
 
-                var matching = Enumerable.Range(0, receiver.ConstructorTypes.Length)
-                    .Where(i => receiver.ConstructorTypes[i] == returnType || returnType == "Ljava/lang/Object;" && IsReference(receiver.ConstructorTypes[i]))
-                    .ToList();
-                if (matching.Count == 1)
+                if (receiver.Kind == JavaKind.Class)
                 {
-                    return receiver.ConstructorArguments[matching[0]];
+                    return Default(returnType);
+                }
+
+                var types = receiver.ConstructorTypes;
+                if (types.Length == 1 && (types[0] == returnType || returnType == "Ljava/lang/Object;" && IsReference(types[0])))
+                {
+                    return receiver.ConstructorArguments[0];
                 }
             }
             else if (receiver.Kind == JavaKind.Object && returnType == "L" + receiver.Class!.Name + ";")
@@ -668,15 +675,19 @@ namespace Android.Runtime
             {
                 lock (Sync)
                 {
-                    if (!receiver.Returned.TryGetValue(name + signature, out var made))
+                    var key = name + signature + string.Concat(arguments.Select(a => "|" + (a is JavaEntry e ? e.Kind == JavaKind.String ? "\"" + e.Text : "@" + e.Handle : a)));
+                    if (!receiver.Returned.TryGetValue(key, out var made))
                     {
                         made = NewObject(ClassOf(ClassNameOf(returnType)));
-                        receiver.Returned.Add(name + signature, made);
+                        receiver.Returned.Add(key, made);
                     }
 
-                    foreach (var field in receiver.Fields)
+                    if (name == "build" && receiver.Class!.Name.EndsWith("Builder", StringComparison.Ordinal))
                     {
-                        made.Fields[field.Key] = field.Value;
+                        foreach (var field in receiver.Fields)
+                        {
+                            made.Fields[field.Key] = field.Value;
+                        }
                     }
 
                     return made;
@@ -688,7 +699,7 @@ namespace Android.Runtime
 
         private static string? PropertyName(string method, string prefix)
         {
-            if (method.Length <= prefix.Length || !method.StartsWith(prefix, StringComparison.Ordinal) || !char.IsUpper(method[prefix.Length]))
+            if (method.Length <= prefix.Length || !method.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) || !char.IsUpper(method[prefix.Length]))
             {
                 return null;
             }
