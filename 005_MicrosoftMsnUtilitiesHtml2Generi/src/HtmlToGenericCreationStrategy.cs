@@ -34,9 +34,11 @@ namespace Microsoft.Msn.Utilities.Html2GenericParser
 
           var correctFormatedUrl = UrlUtility.FormatCorrectUrlScheme(aTree.Href);
           // The link is only built when the formatted href parses as an absolute URI. Relative or
-          // unparsable hrefs become a plain span instead.
+          // unparsable hrefs become a plain span instead; so does a site-relative "/path", which
+          // some platforms parse as an absolute file path.
           if (Uri.TryCreate(correctFormatedUrl, UriKind.Absolute, out navigateUri)
-              && navigateUri.IsAbsoluteUri)
+              && navigateUri.IsAbsoluteUri
+              && !correctFormatedUrl.StartsWith("/", StringComparison.Ordinal))
           {
             var hyperLink = new Hyperlink { NavigateUri = navigateUri };
 

@@ -56,12 +56,13 @@ public class Html2GenericTests
     [Fact]
     public void ALinkWithoutAnAbsoluteAddressStaysASpan()
     {
-        var result = HtmlToGenericTextConverter.HtmlToGeneric("<p><a href=\"pages/relative\">r</a><a href=\"mailto:a@b.c\">m</a><a href=\"//example.com/p\">s</a></p>", new Style());
+        var result = HtmlToGenericTextConverter.HtmlToGeneric("<p><a href=\"pages/relative\">r</a><a href=\"mailto:a@b.c\">m</a><a href=\"//example.com/p\">s</a><a href=\"/news/today\">t</a></p>", new Style());
 
         var inlines = Inlines(Assert.Single(result.Blocks)).ToList();
         Assert.Equal(typeof(Span), inlines[0].GetType());
         Assert.Equal(typeof(Span), inlines[1].GetType());
         Assert.Equal(new Uri("http://example.com/p"), Assert.IsType<Hyperlink>(inlines[2]).NavigateUri);
+        Assert.Equal(typeof(Span), inlines[3].GetType());
     }
 
     [Fact]
