@@ -151,7 +151,7 @@ namespace Android.Runtime
 
         public static int IndexOf(List<object?> items, object? value)
         {
-            var javaValue = value is IJavaObject javaObject ? JavaVM.Get(javaObject.Handle) : value is string ? JavaVM.NewString((string)value) : value;
+            var javaValue = JavaVM.ToJava(value);
             return items.FindIndex(item => JavaVM.JavaEquals(item, javaValue));
         }
     }
