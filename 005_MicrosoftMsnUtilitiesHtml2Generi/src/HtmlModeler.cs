@@ -121,7 +121,7 @@ namespace Microsoft.Msn.Utilities.Html2GenericParser
             {
                 // Requires the class attribute to equal the value exactly; a div carrying extra
                 // classes is not skipped.
-                var cssValue = element.Attributes.FirstOrDefault(x => x.Name == "class")?.Value.ToLowerInvariant();
+                var cssValue = element.Attributes.FirstOrDefault(x => x.Name == "class")?.Value?.ToLowerInvariant();
                 if (string.Equals(cssValue, "msnews-container", StringComparison.OrdinalIgnoreCase))
                 {
                     if (outerStartIndex > lastProcessedIndex)
