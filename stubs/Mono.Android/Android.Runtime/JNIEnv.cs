@@ -138,7 +138,7 @@ namespace Android.Runtime
 
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVM.SetField(JavaVM.Get(jclass)!, JavaVM.Member(jfieldID).Name, JavaVM.Get(val));
 
-        // Calls: virtual, so a managed peer's own implementation is reached (HOST.md rule 5).
+        // Calls: virtual, so a managed peer's own implementation is reached.
 
         private static unsafe object?[] Arguments(IntPtr jmethod, JValue* parms) => JavaVM.Arguments(JavaVM.Member(jmethod).Signature, (long*)parms);
 

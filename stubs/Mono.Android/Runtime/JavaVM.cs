@@ -344,7 +344,7 @@ namespace Android.Runtime
             }
         }
 
-        // Peers (HOST.md rule 3)
+        // Peers
 
         public static object? Peer(IntPtr handle, Type target)
         {
@@ -458,7 +458,7 @@ namespace Android.Runtime
             }
         }
 
-        // Fields and enum constants (HOST.md rule 4)
+        // Fields and enum constants
 
         public static object? GetField(JavaEntry receiver, string name)
         {
@@ -515,7 +515,7 @@ namespace Android.Runtime
             Call(entry, "<init>", signature, arguments, false, javaClass);
         }
 
-        // Calls (HOST.md rules 5 and 6)
+        // Calls
 
         /// <summary>
         /// A call on an object. A virtual call on an object whose peer implements the method in
